@@ -558,10 +558,17 @@ namespace DallaRex
     }
 
     /// <summary>
-    /// Reloads only WebBrowser1, the browser outside the tab strip. The tabbed browsers keep
-    /// whatever they last loaded.
+    /// Reloads WebBrowser1, the browser outside the tab strip, and the browser on each map tab.
     /// </summary>
-    private void MenuItem6_Click(object sender, EventArgs e) => this.WebBrowser1.Refresh();
+    private void MenuItem6_Click(object sender, EventArgs e)
+    {
+      this.WebBrowser1.Refresh();
+      this.WebBrowser2.Refresh();
+      this.WebBrowser3.Refresh();
+      this.WebBrowser4.Refresh();
+      this.WebBrowser5.Refresh();
+      this.WebBrowser6.Refresh();
+    }
 
     /// <summary>
     /// Exits the application's message loop, which closes the form and ends Main.
@@ -575,7 +582,7 @@ namespace DallaRex
     private void MenuItem12_Click(object sender, EventArgs e)
     {
       Process process = new Process();
-      process.StartInfo.FileName = "iexplorer.exe";
+      process.StartInfo.FileName = "iexplore.exe";
       process.StartInfo.Arguments = "http://www.site-perso.example/index.htm";
       process.Start();
       process.Close();

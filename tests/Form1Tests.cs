@@ -80,7 +80,7 @@ namespace DallaRex.Tests
     {
       MenuItem item = new Form1().Menu.MenuItems[1].MenuItems[1];
       Assert.Equal("Visiter notre site web", item.Text);
-      Assert.Equal("iexplorer.exe http://www.site-perso.example/index.htm", this.ClickAndReadLog(item));
+      Assert.Equal("iexplore.exe http://www.site-perso.example/index.htm", this.ClickAndReadLog(item));
     }
 
     [Fact]
@@ -92,15 +92,20 @@ namespace DallaRex.Tests
     }
 
     [Fact]
-    public void ReacualiserReloadsWebBrowser1()
+    public void ReacualiserReloadsWebBrowser1AndTheMapTabs()
     {
       Form1 form = new Form1();
-      CountingWebBrowser browser = new CountingWebBrowser();
-      form.WebBrowser1 = browser;
+      CountingWebBrowser[] browsers = Enumerable.Range(0, 6).Select(index => new CountingWebBrowser()).ToArray();
+      form.WebBrowser1 = browsers[0];
+      form.WebBrowser2 = browsers[1];
+      form.WebBrowser3 = browsers[2];
+      form.WebBrowser4 = browsers[3];
+      form.WebBrowser5 = browsers[4];
+      form.WebBrowser6 = browsers[5];
       MenuItem item = form.Menu.MenuItems[0].MenuItems[4];
       Assert.Equal("Réacualiser les cartes", item.Text);
       item.PerformClick();
-      Assert.Equal(1, browser.Refreshes);
+      Assert.Equal(new[] { 1, 1, 1, 1, 1, 1 }, browsers.Select(browser => browser.Refreshes));
     }
 
     /// <summary>
