@@ -99,7 +99,7 @@ namespace DallaRex
     /// </summary>
     public static void Main()
     {
-      Application.Run((Form) DallaRex.My.MyProject.Forms.Form1);
+      Application.Run(DallaRex.My.MyProject.Forms.Form1);
     }
 
     [DebuggerNonUserCode()]

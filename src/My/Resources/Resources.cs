@@ -26,8 +26,7 @@ namespace DallaRex.My.Resources
         if (Resources._resMgr == null)
         {
           // The base name must match the embedded resource name, or lookups fail at run time.
-          ResourceManager resourceManager = new ResourceManager("DallaRex.Resources", typeof (Resources).Assembly);
-          Resources._resMgr = resourceManager;
+          Resources._resMgr = new ResourceManager("DallaRex.Resources", typeof (Resources).Assembly);
         }
         return Resources._resMgr;
       }
