@@ -268,13 +268,13 @@ namespace DallaRex
         // A fresh delegate still unsubscribes correctly, because delegate removal compares by
         // target and method. Assigning a new item moves the single Click handler across without
         // ever attaching it twice. Assigning null only detaches it.
-        EventHandler value1 = new EventHandler(MenuItem1_Click);
+        EventHandler handler = new EventHandler(MenuItem1_Click);
         if (this._MenuItem1 != null)
-          this._MenuItem1.Click -= value1;
+          this._MenuItem1.Click -= handler;
         this._MenuItem1 = value;
         if (this._MenuItem1 == null)
           return;
-        this._MenuItem1.Click += value1;
+        this._MenuItem1.Click += handler;
       }
     }
 
@@ -301,13 +301,13 @@ namespace DallaRex
       [MethodImpl(MethodImplOptions.Synchronized)]
       set
       {
-        EventHandler value1 = new EventHandler(MenuItem4_Click);
+        EventHandler handler = new EventHandler(MenuItem4_Click);
         if (this._MenuItem4 != null)
-          this._MenuItem4.Click -= value1;
+          this._MenuItem4.Click -= handler;
         this._MenuItem4 = value;
         if (this._MenuItem4 == null)
           return;
-        this._MenuItem4.Click += value1;
+        this._MenuItem4.Click += handler;
       }
     }
 
@@ -318,13 +318,13 @@ namespace DallaRex
       [MethodImpl(MethodImplOptions.Synchronized)]
       set
       {
-        EventHandler value1 = new EventHandler(MenuItem5_Click);
+        EventHandler handler = new EventHandler(MenuItem5_Click);
         if (this._MenuItem5 != null)
-          this._MenuItem5.Click -= value1;
+          this._MenuItem5.Click -= handler;
         this._MenuItem5 = value;
         if (this._MenuItem5 == null)
           return;
-        this._MenuItem5.Click += value1;
+        this._MenuItem5.Click += handler;
       }
     }
 
@@ -335,13 +335,13 @@ namespace DallaRex
       [MethodImpl(MethodImplOptions.Synchronized)]
       set
       {
-        EventHandler value1 = new EventHandler(MenuItem6_Click);
+        EventHandler handler = new EventHandler(MenuItem6_Click);
         if (this._MenuItem6 != null)
-          this._MenuItem6.Click -= value1;
+          this._MenuItem6.Click -= handler;
         this._MenuItem6 = value;
         if (this._MenuItem6 == null)
           return;
-        this._MenuItem6.Click += value1;
+        this._MenuItem6.Click += handler;
       }
     }
 
@@ -352,13 +352,13 @@ namespace DallaRex
       [MethodImpl(MethodImplOptions.Synchronized)]
       set
       {
-        EventHandler value1 = new EventHandler(MenuItem11_Click);
+        EventHandler handler = new EventHandler(MenuItem11_Click);
         if (this._MenuItem11 != null)
-          this._MenuItem11.Click -= value1;
+          this._MenuItem11.Click -= handler;
         this._MenuItem11 = value;
         if (this._MenuItem11 == null)
           return;
-        this._MenuItem11.Click += value1;
+        this._MenuItem11.Click += handler;
       }
     }
 
@@ -369,13 +369,13 @@ namespace DallaRex
       [MethodImpl(MethodImplOptions.Synchronized)]
       set
       {
-        EventHandler value1 = new EventHandler(MenuItem12_Click);
+        EventHandler handler = new EventHandler(MenuItem12_Click);
         if (this._MenuItem12 != null)
-          this._MenuItem12.Click -= value1;
+          this._MenuItem12.Click -= handler;
         this._MenuItem12 = value;
         if (this._MenuItem12 == null)
           return;
-        this._MenuItem12.Click += value1;
+        this._MenuItem12.Click += handler;
       }
     }
 
@@ -386,13 +386,13 @@ namespace DallaRex
       [MethodImpl(MethodImplOptions.Synchronized)]
       set
       {
-        EventHandler value1 = new EventHandler(MenuItem13_Click);
+        EventHandler handler = new EventHandler(MenuItem13_Click);
         if (this._MenuItem13 != null)
-          this._MenuItem13.Click -= value1;
+          this._MenuItem13.Click -= handler;
         this._MenuItem13 = value;
         if (this._MenuItem13 == null)
           return;
-        this._MenuItem13.Click += value1;
+        this._MenuItem13.Click += handler;
       }
     }
 
@@ -403,13 +403,13 @@ namespace DallaRex
       [MethodImpl(MethodImplOptions.Synchronized)]
       set
       {
-        EventHandler value1 = new EventHandler(MenuItem14_Click);
+        EventHandler handler = new EventHandler(MenuItem14_Click);
         if (this._MenuItem14 != null)
-          this._MenuItem14.Click -= value1;
+          this._MenuItem14.Click -= handler;
         this._MenuItem14 = value;
         if (this._MenuItem14 == null)
           return;
-        this._MenuItem14.Click += value1;
+        this._MenuItem14.Click += handler;
       }
     }
 
