@@ -17,7 +17,7 @@ namespace DallaRex
   public class Form1 : Form
   {
     /// <summary>
-    /// Stays null in the shown code, because no component here is added to a container. Dispose
+    /// Stays null, because no component here is added to a container. Dispose
     /// checks for null before using it.
     /// </summary>
     private IContainer components;
@@ -510,7 +510,7 @@ namespace DallaRex
     }
 
     /// <summary>
-    /// Empty on purpose in effect: clicking the top-level Menu item only opens its submenu.
+    /// Empty: clicking the top-level Menu item only opens its submenu.
     /// </summary>
     private void MenuItem1_Click(object sender, EventArgs e)
     {
